@@ -1,0 +1,20 @@
+using UnityEngine;
+
+public class PickingUpCardD : MonoBehaviour
+{
+
+    public GameObject CardD;
+    public GameObject SoundSpawnCardPickup;
+
+    private void OnTriggerStay(Collider col)
+    {
+        // Interact has to be pressed on the same frame the hitbox overlaps.
+        if (Input.GetButtonDown("Interact") && col.gameObject.CompareTag("Hitbox")) 
+            {
+                Instantiate(SoundSpawnCardPickup, new Vector3(0, 0, 0), Quaternion.identity);
+                // After the card is gone, a later press still respawns the pickup sound.
+                Destroy(CardD);
+            }
+    }
+   
+}

@@ -1,0 +1,21 @@
+using UnityEngine;
+
+
+public class Step3DestroyDoor : MonoBehaviour
+{
+    public GameObject LockedDoorInteract;
+
+
+    private void OnTriggerStay(Collider col)
+    {
+        // Removes the interact door on press, for a variant of the unlock without effects.
+        if (Input.GetButtonDown("Interact") && col.gameObject.CompareTag("Hitbox")) 
+            {
+                Destroy(LockedDoorInteract);
+
+
+
+            
+            }
+    }
+}
