@@ -1,0 +1,81 @@
+// The engine's part of the level: builds its objects, puts each script on its object, wires
+// each script's fields by name as the scene would, and delivers one command's event.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+
+public class Level
+{
+    // A script that names its own trigger sits on that object; every other sits on one named
+    // after itself.
+    static readonly Dictionary<string, string> Triggers = new Dictionary<string, string>
+    {
+        ["Step1PickUpSecurityKey"] = "KeyItemRoomKeyHitbox",
+        ["Step2UnlockingSecurityRoom"] = "LockedDoorInteract",
+        ["Step4PickUpWire"] = "KeyItemWireHitbox",
+        ["Step5PlacingWire"] = "InteractWirePlace",
+        ["Step6DestroyBuildDoor"] = "GTriggerOne",
+        ["Step7UnlockingLocker"] = "InteractUnlockLocker",
+        ["Step8PickUpMannequinKey"] = "KeyItemMannequinKeyHitbox",
+        ["Step9UnlockingMannequinRoom"] = "InteractMannequinPanel",
+        ["Step10DestroyExitDoor"] = "GTriggerTwo",
+        ["SecretTrigger"] = "GTriggerThree",
+        ["MannequinTriggerNo1"] = "MannequinTriggerA",
+        ["MannequinTriggerNo2"] = "MannequinTriggerB",
+        ["ScareFootsteps"] = "ScareTrigger1",
+        ["MetalPound"] = "MetalPoundTrigger",
+        ["TriggerEndingA"] = "EndingATrigger",
+        ["TriggerEndingB"] = "EndingBTrigger",
+    };
+
+    readonly Dictionary<string, GameObject> objects = new Dictionary<string, GameObject>();
+
+    public Level()
+    {
+        GameObject.Scene.Clear();
+        foreach (var type in typeof(Step1PickUpSecurityKey).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(MonoBehaviour))))
+        {
+            var script = Get(Triggers.GetValueOrDefault(type.Name, type.Name)).AddComponent(type);
+            foreach (var field in type.GetFields().Where(f => f.FieldType == typeof(GameObject)))
+                field.SetValue(script, Get(field.Name));
+        }
+    }
+
+    GameObject Get(string name)
+    {
+        if (!objects.TryGetValue(name, out var obj))
+            objects[name] = obj = new GameObject(name);
+        return obj;
+    }
+
+    // Plays one command and returns what it spawned and destroyed.
+    public List<string> Play(string line)
+    {
+        var words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+        var events = new[] { "enter", "stay", "press", "hit" };
+        if (words.Length != 3 || !events.Contains(words[0]))
+            return new List<string> { "usage: enter|stay|press|hit OBJECT TAG" };
+        var target = GameObject.Scene.LastOrDefault(o => o.name == words[1]);
+        if (target == null)
+            return new List<string> { "no object named " + words[1] };
+
+        var before = GameObject.Scene.ToList();
+        var body = new GameObject(words[2]) { tag = words[2] };
+        var collider = body.AddComponent(typeof(Collider));
+        if (words[0] == "press")
+            Input.ButtonsDown.Add("Interact");
+        if (words[0] == "hit")
+            target.SendMessage("OnCollisionEnter", new Collision(body));
+        else
+            target.SendMessage(words[0] == "enter" ? "OnTriggerEnter" : "OnTriggerStay", collider);
+        Input.ButtonsDown.Clear();
+        UnityEngine.Object.Destroy(body);
+
+        var lines = GameObject.Scene.Except(before)
+            .Select(o => FormattableString.Invariant($"+ {o.name} at ({o.transform.position.x}, {o.transform.position.y}, {o.transform.position.z})"))
+            .Concat(before.Except(GameObject.Scene).Select(o => "- " + o.name))
+            .ToList();
+        return lines.Count > 0 ? lines : new List<string> { "nothing happened" };
+    }
+}
