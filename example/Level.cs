@@ -29,8 +29,6 @@ public class Level
         ["TriggerEndingB"] = "EndingBTrigger",
     };
 
-    readonly Dictionary<string, GameObject> objects = new Dictionary<string, GameObject>();
-
     public Level()
     {
         GameObject.Scene.Clear();
@@ -42,11 +40,10 @@ public class Level
         }
     }
 
-    GameObject Get(string name)
+    // The level's one object of that name, made on first use.
+    static GameObject Get(string name)
     {
-        if (!objects.TryGetValue(name, out var obj))
-            objects[name] = obj = new GameObject(name);
-        return obj;
+        return GameObject.Scene.Find(o => o.name == name) ?? new GameObject(name);
     }
 
     // Plays one command and returns what it spawned and destroyed.

@@ -87,7 +87,7 @@ namespace UnityEngine
         // Calls the method of that name on each component that has one, private ones too.
         public void SendMessage(string methodName, object value)
         {
-            foreach (var component in components.ToArray())
+            foreach (var component in components)
                 component.GetType()
                     .GetMethod(methodName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
                     ?.Invoke(component, new[] { value });
