@@ -32,7 +32,7 @@ public class Level
     public Level()
     {
         GameObject.Scene.Clear();
-        foreach (var type in typeof(Step1PickUpSecurityKey).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(MonoBehaviour))))
+        foreach (var type in typeof(Step1PickUpSecurityKey).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(MonoBehaviour)) && !t.IsAbstract))
         {
             var script = Get(Triggers.GetValueOrDefault(type.Name, type.Name)).AddComponent(type);
             foreach (var field in type.GetFields().Where(f => f.FieldType == typeof(GameObject)))
@@ -51,8 +51,10 @@ public class Level
     {
         var words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
         var events = new[] { "enter", "stay", "press", "hit" };
-        if (words.Length != 3 || !events.Contains(words[0]))
-            return new List<string> { "usage: enter|stay|press|hit OBJECT TAG" };
+        var steps = 1;
+        if (words.Length < 3 || words.Length > 4 || !events.Contains(words[0])
+            || words.Length == 4 && (!int.TryParse(words[3], out steps) || steps < 0))
+            return new List<string> { "usage: enter|stay|press|hit OBJECT TAG [STEPS]" };
         var target = GameObject.Scene.LastOrDefault(o => o.name == words[1]);
         if (target == null)
             return new List<string> { "no object named " + words[1] };
@@ -60,13 +62,27 @@ public class Level
         var before = GameObject.Scene.ToList();
         var body = new GameObject(words[2]) { tag = words[2] };
         var collider = body.AddComponent(typeof(Collider));
+        // One frame as the engine runs it: each physics step calls FixedUpdate, then delivers the
+        // event (a body that entered or hit stays after the first step); Update comes last.
+        void Frame(int physicsSteps)
+        {
+            for (var step = 0; step < physicsSteps; step++)
+            {
+                GameObject.Scene.ForEach(o => o.SendMessage("FixedUpdate"));
+                if (words[0] == "hit")
+                    target.SendMessage(step == 0 ? "OnCollisionEnter" : "OnCollisionStay", new Collision(body));
+                else
+                    target.SendMessage(words[0] == "enter" && step == 0 ? "OnTriggerEnter" : "OnTriggerStay", collider);
+            }
+            GameObject.Scene.ForEach(o => o.SendMessage("Update"));
+        }
         if (words[0] == "press")
             Input.ButtonsDown.Add("Interact");
-        if (words[0] == "hit")
-            target.SendMessage("OnCollisionEnter", new Collision(body));
-        else
-            target.SendMessage(words[0] == "enter" ? "OnTriggerEnter" : "OnTriggerStay", collider);
+        Frame(steps);
         Input.ButtonsDown.Clear();
+        // A press is read in Update, so the body stays one more frame for it to be acted on.
+        if (words[0] == "press")
+            Frame(1);
         UnityEngine.Object.Destroy(body);
 
         var lines = GameObject.Scene.Except(before)

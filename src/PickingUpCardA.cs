@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class PickingUpCardA : MonoBehaviour
+public class PickingUpCardA : InteractTrigger
 {
 
     public GameObject CardA;
@@ -8,9 +8,9 @@ public class PickingUpCardA : MonoBehaviour
 
     private void OnTriggerStay(Collider col)
     {
-        // GetButtonDown is true for only one frame, so a pickup needs a press while the hitbox
+        // A press counts for one physics step only, so a pickup needs a press while the hitbox
         // overlaps.
-        if (Input.GetButtonDown("Interact") && col.gameObject.CompareTag("Hitbox")) 
+        if (InteractPressed && col.gameObject.CompareTag("Hitbox")) 
             {
                 // The pickup sound spawns at the origin for every card.
                 Instantiate(SoundSpawnCardPickup, new Vector3(0, 0, 0), Quaternion.identity);

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class PickingUpCardB : MonoBehaviour
+public class PickingUpCardB : InteractTrigger
 {
 
     public GameObject CardB;
@@ -9,7 +9,7 @@ public class PickingUpCardB : MonoBehaviour
     private void OnTriggerStay(Collider col)
     {
         // One press during overlap picks up the card; holding the button does nothing more.
-        if (Input.GetButtonDown("Interact") && col.gameObject.CompareTag("Hitbox")) 
+        if (InteractPressed && col.gameObject.CompareTag("Hitbox")) 
             {
                 // This is the same shared pickup sound prefab that the other card scripts use.
                 Instantiate(SoundSpawnCardPickup, new Vector3(0, 0, 0), Quaternion.identity);

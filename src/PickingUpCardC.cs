@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class PickingUpCardC : MonoBehaviour
+public class PickingUpCardC : InteractTrigger
 {
 
     public GameObject CardC;
@@ -9,7 +9,7 @@ public class PickingUpCardC : MonoBehaviour
     private void OnTriggerStay(Collider col)
     {
         // The pickup needs the hitbox to be inside the trigger and a fresh Interact press.
-        if (Input.GetButtonDown("Interact") && col.gameObject.CompareTag("Hitbox")) 
+        if (InteractPressed && col.gameObject.CompareTag("Hitbox")) 
             {
                 Instantiate(SoundSpawnCardPickup, new Vector3(0, 0, 0), Quaternion.identity);
                 // Only the card is destroyed; this trigger stays active.

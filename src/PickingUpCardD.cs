@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class PickingUpCardD : MonoBehaviour
+public class PickingUpCardD : InteractTrigger
 {
 
     public GameObject CardD;
@@ -8,8 +8,8 @@ public class PickingUpCardD : MonoBehaviour
 
     private void OnTriggerStay(Collider col)
     {
-        // Interact has to be pressed on the same frame the hitbox overlaps.
-        if (Input.GetButtonDown("Interact") && col.gameObject.CompareTag("Hitbox")) 
+        // Interact has to be pressed while the hitbox overlaps.
+        if (InteractPressed && col.gameObject.CompareTag("Hitbox")) 
             {
                 Instantiate(SoundSpawnCardPickup, new Vector3(0, 0, 0), Quaternion.identity);
                 // After the card is gone, a later press still respawns the pickup sound.

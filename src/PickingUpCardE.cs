@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class PickingUpCardE : MonoBehaviour
+public class PickingUpCardE : InteractTrigger
 {
 
     public GameObject CardE;
@@ -8,8 +8,8 @@ public class PickingUpCardE : MonoBehaviour
 
     private void OnTriggerStay(Collider col)
     {
-        // Pickup fires only on the press frame while the hitbox is inside.
-        if (Input.GetButtonDown("Interact") && col.gameObject.CompareTag("Hitbox")) 
+        // Pickup fires only on the step after the press while the hitbox is inside.
+        if (InteractPressed && col.gameObject.CompareTag("Hitbox")) 
             {
                 Instantiate(SoundSpawnCardPickup, new Vector3(0, 0, 0), Quaternion.identity);
                 // Destroying CardE does not remove this trigger.

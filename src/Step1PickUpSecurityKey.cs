@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class Step1PickUpSecurityKey : MonoBehaviour
+public class Step1PickUpSecurityKey : InteractTrigger
 {
     public GameObject KeyItemRoomKeyHitbox;
     public GameObject KeyItemRoomKey;
@@ -13,7 +13,7 @@ public class Step1PickUpSecurityKey : MonoBehaviour
     {
         // Pressing Interact in range takes the key and swaps the locked door for an interactable
         // one.
-        if (Input.GetButtonDown("Interact") && col.gameObject.CompareTag("Hitbox")) 
+        if (InteractPressed && col.gameObject.CompareTag("Hitbox")) 
             {
                 Destroy(KeyItemRoomKey);
                 // The static locked door is removed before its interactive replacement spawns at

@@ -4,7 +4,7 @@ using UnityEngine;
 
 
 
-public class Step2UnlockingSecurityRoom : MonoBehaviour
+public class Step2UnlockingSecurityRoom : InteractTrigger
 {
     public GameObject LockedDoorInteract;
     public GameObject LockedDoorSecurityAnimation;
@@ -14,7 +14,7 @@ public class Step2UnlockingSecurityRoom : MonoBehaviour
     private void OnTriggerStay(Collider col)
     {
         // Each press in range spawns another animation and sound set.
-        if (Input.GetButtonDown("Interact") && col.gameObject.CompareTag("Hitbox")) 
+        if (InteractPressed && col.gameObject.CompareTag("Hitbox")) 
             {
                 // The door animation sits one unit beside the interact door.
                 Instantiate(LockedDoorSecurityAnimation, new Vector3(-7, 4, -35), Quaternion.identity);

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 
-public class Step3DestroyDoor : MonoBehaviour
+public class Step3DestroyDoor : InteractTrigger
 {
     public GameObject LockedDoorInteract;
 
@@ -9,7 +9,7 @@ public class Step3DestroyDoor : MonoBehaviour
     private void OnTriggerStay(Collider col)
     {
         // Removes the interact door on press, for a variant of the unlock without effects.
-        if (Input.GetButtonDown("Interact") && col.gameObject.CompareTag("Hitbox")) 
+        if (InteractPressed && col.gameObject.CompareTag("Hitbox")) 
             {
                 Destroy(LockedDoorInteract);
 

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class Step4PickUpWire : MonoBehaviour
+public class Step4PickUpWire : InteractTrigger
 {
     public GameObject KeyItemWireHitbox;
     public GameObject KeyItemWire;
@@ -12,7 +12,7 @@ public class Step4PickUpWire : MonoBehaviour
     private void OnTriggerStay(Collider col)
     {
         // Picking up the wire removes a platform and reveals where the wire goes.
-        if (Input.GetButtonDown("Interact") && col.gameObject.CompareTag("Hitbox")) 
+        if (InteractPressed && col.gameObject.CompareTag("Hitbox")) 
             {
                 Destroy(KeyItemWire);
                 // GPlatformOne is removed as part of the pickup.

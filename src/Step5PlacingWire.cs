@@ -5,7 +5,7 @@ using UnityEngine;
 
 
 
-public class Step5PlacingWire : MonoBehaviour
+public class Step5PlacingWire : InteractTrigger
 
 {
     public GameObject InteractWirePlace;
@@ -18,7 +18,7 @@ public class Step5PlacingWire : MonoBehaviour
     private void OnTriggerStay(Collider col)
     {
         // Each Interact press spawns another full set, because this trigger is not destroyed here.
-        if (Input.GetButtonDown("Interact") && col.gameObject.CompareTag("Hitbox")) 
+        if (InteractPressed && col.gameObject.CompareTag("Hitbox")) 
             {
                 Destroy(InteractWirePlace);
                 // The wire model appears at z -32, beside the placement point at -33.

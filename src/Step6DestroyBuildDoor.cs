@@ -10,13 +10,15 @@ public class Step6DestroyBuildDoor : MonoBehaviour
     public GameObject SoundSpawnGarage;
     public GameObject LockedDoorBuild;
     public GameObject HallwayLight;
+    private bool opened;
     
     /// <summary>
-    /// Fires on a physical collision with a GKeyOne object, not a trigger overlap.
+    /// Fires on the first physical collision with a GKeyOne object, not a trigger overlap.
     /// </summary>
     private void OnCollisionEnter(Collision col)
     { 
-        if (col.gameObject.CompareTag("GKeyOne")) {
+        if (!opened && col.gameObject.CompareTag("GKeyOne")) {
+            opened = true;
 
             Destroy(LockedDoorBuild);
             // Removing the hallway light and spawning a broken bulb makes the light appear to

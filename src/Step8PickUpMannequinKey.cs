@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class Step8PickUpMannequinKey : MonoBehaviour
+public class Step8PickUpMannequinKey : InteractTrigger
 {
     public GameObject KeyItemMannequinKeyHitbox;
     public GameObject KeyItemMannequinKey;
@@ -14,7 +14,7 @@ public class Step8PickUpMannequinKey : MonoBehaviour
     private void OnTriggerStay(Collider col)
     {
         // Taking the key arms the mannequin chase and the panel used in Step9.
-        if (Input.GetButtonDown("Interact") && col.gameObject.CompareTag("Hitbox")) 
+        if (InteractPressed && col.gameObject.CompareTag("Hitbox")) 
             {
                 Destroy(KeyItemMannequinKey);
                 // The panel spawns in the far room, where Step9 expects it.

@@ -4,7 +4,7 @@ using UnityEngine;
 
 
 
-public class Step9UnlockingMannequinRoom : MonoBehaviour
+public class Step9UnlockingMannequinRoom : InteractTrigger
 {
     public GameObject InteractMannequinPanel;
     public GameObject LockedDoorExitAnimation;
@@ -17,7 +17,7 @@ public class Step9UnlockingMannequinRoom : MonoBehaviour
     private void OnTriggerStay(Collider col)
     {
         // Each press in range repeats the spawns, because this trigger isn't removed here.
-        if (Input.GetButtonDown("Interact") && col.gameObject.CompareTag("Hitbox")) 
+        if (InteractPressed && col.gameObject.CompareTag("Hitbox")) 
             {
                 // Destroying the panel removes the prompt that Step8 created.
                 Destroy(InteractMannequinPanel);

@@ -24,9 +24,11 @@ public class LevelTests
     [Fact]
     public void SecurityKeyThenSecurityRoomDoor()
     {
-        Assert.Equal(Sorted("+ LockedDoorInteract(Clone) at (-6, 4, -35)", "+ SoundSpawnRumble(Clone) at (0, 0, 0)",
-                "+ SoundSpawnFusePickup(Clone) at (0, 0, 0)", "- KeyItemRoomKey", "- LockedDoorSecurity"),
-            Play("press KeyItemRoomKeyHitbox Hitbox"));
+        // A press counts once, whether its frame has one physics step, none or two.
+        foreach (var steps in new[] { "", " 0", " 2" })
+            Assert.Equal(Sorted("+ LockedDoorInteract(Clone) at (-6, 4, -35)", "+ SoundSpawnRumble(Clone) at (0, 0, 0)",
+                    "+ SoundSpawnFusePickup(Clone) at (0, 0, 0)", "- KeyItemRoomKey", "- LockedDoorSecurity"),
+                Play("press KeyItemRoomKeyHitbox Hitbox" + steps));
         Assert.Equal(Sorted("+ LockedDoorSecurityAnimation(Clone) at (-7, 4, -35)", "+ SoundSpawnDoorOpen(Clone) at (-8, 4, -35)",
                 "+ SoundSpawnKeyUnlock(Clone) at (0, 0, 0)", "- LockedDoorInteract(Clone)"),
             Play("press KeyItemRoomKeyHitbox Hitbox", "press LockedDoorInteract(Clone) Hitbox"));

@@ -85,12 +85,12 @@ namespace UnityEngine
         }
 
         // Calls the method of that name on each component that has one, private ones too.
-        public void SendMessage(string methodName, object value)
+        public void SendMessage(string methodName, object value = null)
         {
             foreach (var component in components)
                 component.GetType()
                     .GetMethod(methodName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
-                    ?.Invoke(component, new[] { value });
+                    ?.Invoke(component, value == null ? null : new[] { value });
         }
     }
 
